@@ -1,0 +1,9 @@
+namespace Basler.BESTCOMS.PluginLibrary.Interfaces
+{
+    public interface IAnalysisViewController
+    {
+        void LoadAnalysisParams();
+
+        void SaveAnalysisParams();
+    }
+}

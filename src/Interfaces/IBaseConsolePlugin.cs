@@ -1,0 +1,9 @@
+namespace Basler.BESTCOMS.PluginLibrary.Interfaces
+{
+    public interface IBaseConsolePlugin
+    {
+        void Initialize(string deviceName);
+
+        void ConsoleCommand(Command command);
+    }
+}
