@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Basler.BESTCOMS.PluginLibrary
 {
-        public class AvailableDevices
+    public class AvailableDevices
     {
         private readonly Dictionary<string, AvailableDevice> _availableDevices;
 
